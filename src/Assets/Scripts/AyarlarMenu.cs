@@ -1,0 +1,16 @@
+using UnityEngine;
+
+public class AyarlarMenu : MonoBehaviour {
+	public void Dusuk()
+	{
+		QualitySettings.currentLevel = QualityLevel.Fastest;//Düþük
+	}
+	public void Orta()
+	{
+		QualitySettings.currentLevel = QualityLevel.Good;//Orta
+	}
+	public void Yuksek()
+	{
+		QualitySettings.currentLevel = QualityLevel.Fantastic;//Yüksek
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class HorrorLevelLoader : MonoBehaviour {
+
+	void  Awake ()
+	{
+		Application.LoadLevel("korkusahnesi");
+	}
+}

@@ -1,0 +1,36 @@
+using UnityEngine;
+using System.Collections;
+
+public class anlik_korku : MonoBehaviour {
+
+	public GameObject KorkuResimi;
+	public AudioClip sesEfekt;
+
+
+	IEnumerator OnTriggerEnter (Collider dey) //Obje girdiðinde
+	{
+		if (dey.gameObject.name == "Player") {
+			Debug.Log ("deydi");
+		}
+		GetComponent<AudioSource>().PlayOneShot(sesEfekt);
+		yield return new WaitForSeconds (0.06f);	
+		KorkuResimi.gameObject.SetActive (true);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (false);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (true);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (false);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (true);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (false);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (true);
+		yield return new WaitForSeconds (0.06f);
+		KorkuResimi.gameObject.SetActive (false);
+		yield return new WaitForSeconds(7);
+		Destroy(gameObject);
+
+	}
+}

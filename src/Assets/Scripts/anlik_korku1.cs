@@ -1,0 +1,14 @@
+using UnityEngine;
+public class anlik_korku1 : MonoBehaviour {
+	
+	public GameObject KorkuResimi; 
+	
+		void OnTriggerEnter (Collider dey) //Obje girdiðinde
+	{
+		if (dey.gameObject.name == "Player") {
+			Debug.Log ("deydi");
+		}
+		Application.LoadLevel("anamenu");
+		KorkuResimi.gameObject.SetActive (true);
+	}
+}
