@@ -3,7 +3,7 @@ using UnityEngine;
 public class AyarlarMenu : MonoBehaviour {
 	public void Dusuk()
 	{
-		QualitySettings.currentLevel = QualityLevel.Fastest;//Düþük
+		QualitySettings.currentLevel = QualityLevel.Fastest;//Düşük
 	}
 	public void Orta()
 	{

@@ -9,18 +9,18 @@ public class DoorController : MonoBehaviour {
 
 	void  Update ()
 	{
-		if(open == true){ //Eðer kapý açýlýrsa.
-			Quaternion target = Quaternion.Euler (0, DoorOpenAngle, 0); //Kapýnýn açýldýðýnda dönüþü.
-			transform.localRotation = Quaternion.Slerp(transform.localRotation, target, Time.deltaTime * smooth); //Açýlmanýn yavaþça olmasýný saðlýyor.
+		if(open == true){ //Eğer kapı açılırsa.
+			Quaternion target = Quaternion.Euler (0, DoorOpenAngle, 0); //Kapının açıldığında dönüşü.
+			transform.localRotation = Quaternion.Slerp(transform.localRotation, target, Time.deltaTime * smooth); //Açılmanın yavaşça olmasını sağlıyor.
 		}
 
-		if(enter == true) //Eðer buton tetiklenirse.
-			open =! open; //Kapýyý aç-Kapat
+		if(enter == true) //Eğer buton tetiklenirse.
+			open =! open; //Kapıyı aç-Kapat
 	}
 
-	void  OnTriggerEnter (Collider other) //Obje girdiðinde
+	void  OnTriggerEnter (Collider other) //Obje girdiğinde
 	{
-		if (other.gameObject.tag == "Player") //Eðer obje playerysa eðer
+		if (other.gameObject.tag == "Player") //Eğer obje playerysa eğer
 			enter = true; //Açma butonu true olsun.
 	}
 }

@@ -7,7 +7,7 @@ public class anlik_korku : MonoBehaviour {
 	public AudioClip sesEfekt;
 
 
-	IEnumerator OnTriggerEnter (Collider dey) //Obje girdiðinde
+	IEnumerator OnTriggerEnter (Collider dey) //Obje girdiğinde
 	{
 		if (dey.gameObject.name == "Player") {
 			Debug.Log ("deydi");

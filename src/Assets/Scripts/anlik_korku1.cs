@@ -3,7 +3,7 @@ public class anlik_korku1 : MonoBehaviour {
 	
 	public GameObject KorkuResimi; 
 	
-		void OnTriggerEnter (Collider dey) //Obje girdiðinde
+		void OnTriggerEnter (Collider dey) //Obje girdiğinde
 	{
 		if (dey.gameObject.name == "Player") {
 			Debug.Log ("deydi");
