@@ -14,21 +14,21 @@ public class anlik_korku : MonoBehaviour {
 		}
 		GetComponent<AudioSource>().PlayOneShot(sesEfekt);
 		yield return new WaitForSeconds (0.06f);	
-		KorkuResimi.gameObject.SetActive (true);
+		KorkuResimi.SetActive (true);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (false);
+		KorkuResimi.SetActive (false);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (true);
+		KorkuResimi.SetActive (true);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (false);
+		KorkuResimi.SetActive (false);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (true);
+		KorkuResimi.SetActive (true);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (false);
+		KorkuResimi.SetActive (false);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (true);
+		KorkuResimi.SetActive (true);
 		yield return new WaitForSeconds (0.06f);
-		KorkuResimi.gameObject.SetActive (false);
+		KorkuResimi.SetActive (false);
 		yield return new WaitForSeconds(7);
 		Destroy(gameObject);
 

@@ -9,6 +9,6 @@ public class anlik_korku1 : MonoBehaviour {
 			Debug.Log ("deydi");
 		}
 		Application.LoadLevel("anamenu");
-		KorkuResimi.gameObject.SetActive (true);
+		KorkuResimi.SetActive (true);
 	}
 }
